@@ -1,0 +1,3 @@
+// Stand-in for the Unity engine.
+namespace UnityEngine.Audio { }
+namespace UnityEngine.SceneManagement { }
